@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class EntrandoScenasPantallaPrincipal : MonoBehaviour {
+
+	public void Atras(){
+		VisibleDialogo Escenitass = gameObject.GetComponent<VisibleDialogo> ();
+		Escenitass.DialogoVisible (false);
+	}
+
+}
