@@ -8,8 +8,7 @@ using UnityEngine;
 public static class Programa {
 
 	static void Main () {
-		Runtime.Levels = Escenas.Tabla;
-		Runtime.Start ("PrincipalEscena");
+		Empieza ();
 		string linea;
 		while (!Runtime.Quitted && (linea = Console.ReadLine ()) != null) {
 			string[] palabras = linea.Split (' ', StringSplitOptions.RemoveEmptyEntries);
@@ -29,16 +28,24 @@ public static class Programa {
 		}
 	}
 
+	public static void Empieza () {
+		Runtime.Levels = Escenas.Tabla;
+		Runtime.Start ("PrincipalEscena");
+	}
+
 	// Lo que llamaría el OnClick de su botón (o su collider, para OnMouseOver), en un frame de 0.1 s.
-	static void Click (string objeto, string metodo) {
+	public static bool Click (string objeto, string metodo) {
 		GameObject go = GameObject.Find (objeto);
 		if (go == null)
 			Console.WriteLine ("no active object " + objeto);
 		else if (!Runtime.Frame (0.1f, go, metodo))
 			Console.WriteLine (objeto + " has no method " + metodo);
+		else
+			return true;
+		return false;
 	}
 
-	static void Espera (float segundos) {
+	public static void Espera (float segundos) {
 		for (int i = 0; i < Math.Round (segundos / 0.1f) && !Runtime.Quitted; i++)
 			Runtime.Frame (0.1f);
 	}
@@ -51,7 +58,7 @@ public static class Programa {
 		foreach (GameObject go in Runtime.Objects.Where (g => g.activeInHierarchy)) {
 			var partes = go.GetComponents<Component> ().Where (c => !(c is Transform)).Select (c => {
 				string[] metodos = c.GetType ().GetMethods (BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
-					.Where (m => !m.IsSpecialName && m.GetParameters ().Length == 0).Select (m => m.Name).ToArray ();
+					.Where (m => !m.IsSpecialName).Select (m => m.Name).ToArray ();
 				string nombre = c is AudioSource ? "AudioSource " + c.name : c.GetType ().Name;
 				if (c is UnityEngine.UI.Image)
 					nombre += " " + ((UnityEngine.UI.Image) c).sprite;
