@@ -41,8 +41,6 @@ namespace UnityEngine {
 			transform = (Transform) AddComponent (typeof (Transform));
 		}
 
-		public bool activeSelf => active;
-
 		public bool activeInHierarchy => active && !destroyed && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
 
 		public void SetActive (bool value) {
