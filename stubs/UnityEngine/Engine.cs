@@ -51,20 +51,17 @@ namespace UnityEngine {
 	public class AudioSource : Component {
 		float level = 1;
 
-		public bool isPlaying { get; private set; }
-
 		public float volume {
 			get { return level; }
 			set { level = Math.Clamp (value, 0f, 1f); }
 		}
 
 		public void Play () {
-			isPlaying = true;
 			Console.WriteLine ("sound: " + name);
 		}
 
+		// Nothing is heard, so there is nothing to stop.
 		public void Stop () {
-			isPlaying = false;
 		}
 	}
 
@@ -82,10 +79,6 @@ namespace UnityEngine {
 
 		public void Stop (string name) {
 			playing.Remove (name);
-		}
-
-		public bool IsPlaying (string name) {
-			return playing.Contains (name);
 		}
 	}
 

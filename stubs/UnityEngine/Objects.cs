@@ -63,10 +63,6 @@ namespace UnityEngine {
 			return c;
 		}
 
-		public T AddComponent<T> () where T : Component {
-			return (T) AddComponent (typeof (T));
-		}
-
 		public T GetComponent<T> () {
 			return components.OfType<T> ().FirstOrDefault ();
 		}
