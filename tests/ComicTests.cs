@@ -264,6 +264,10 @@ public class ComicTests {
 		Click ("bESPAÑOL", "Hispanii");
 		Click ("Escenas", "Epi1");
 		Gui gui = Script<Gui> ("Camara");
+		Siguiente (6);
+		Assert.True (Visible ("Dialogo1e"));
+		Click ("BotonBack", "Patras");
+		Assert.False (Visible ("Dialogo1e"));
 		while (gui.Frames < 11)
 			Click ("BotonNext", "Siguiente");
 		Click ("BotonBack", "Patras");

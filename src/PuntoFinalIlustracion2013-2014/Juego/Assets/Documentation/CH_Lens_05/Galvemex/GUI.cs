@@ -278,6 +278,28 @@ public class Gui : MonoBehaviour {
 			MiScriptDEBackTode2.DialogoVisible (false);
 			VisibleDialogo MiScriptDEBackTode8 = DCuartoE.GetComponent<VisibleDialogo>();
 			MiScriptDEBackTode8.DialogoVisible (false);
+			VisibleDialogo MiScriptDEBackTode3 = DPrimeroE.GetComponent<VisibleDialogo>();
+			MiScriptDEBackTode3.DialogoVisible (false);
+			VisibleDialogo MiScriptDEBackTode4 = DSegundoE.GetComponent<VisibleDialogo>();
+			MiScriptDEBackTode4.DialogoVisible (false);
+			VisibleDialogo MiScriptDEBackTode5 = DTerceroE.GetComponent<VisibleDialogo>();
+			MiScriptDEBackTode5.DialogoVisible (false);
+			VisibleDialogo MiScriptDEBackTode6 = DQuintoE.GetComponent<VisibleDialogo>();
+			MiScriptDEBackTode6.DialogoVisible (false);
+			VisibleDialogo MiScriptDEBackTode7 = DSextoE.GetComponent<VisibleDialogo>();
+			MiScriptDEBackTode7.DialogoVisible (false);
+			VisibleDialogo MiScriptDEBackTode9 = DOctavoE.GetComponent<VisibleDialogo>();
+			MiScriptDEBackTode9.DialogoVisible (false);
+			VisibleDialogo MiScriptDEBackTode10 = DDecimoE.GetComponent<VisibleDialogo>();
+			MiScriptDEBackTode10.DialogoVisible (false);
+			VisibleDialogo MiScriptDEBackTode11 = DDoceE.GetComponent<VisibleDialogo>();
+			MiScriptDEBackTode11.DialogoVisible (false);
+			VisibleDialogo MiScriptDEBackTode12 = DTreceE.GetComponent<VisibleDialogo>();
+			MiScriptDEBackTode12.DialogoVisible (false);
+			VisibleDialogo MiScriptDEBackTode13 = DCatorceE.GetComponent<VisibleDialogo>();
+			MiScriptDEBackTode13.DialogoVisible (false);
+			VisibleDialogo MiScriptDEBackTode14 = DQuinceE.GetComponent<VisibleDialogo>();
+			MiScriptDEBackTode14.DialogoVisible (false);
 			
 			VisibleDialogo MiScriptDEBackDspacito = DPrimero.GetComponent<VisibleDialogo>();
 			MiScriptDEBackDspacito.DialogoVisible (false);
@@ -1094,7 +1116,7 @@ public class Gui : MonoBehaviour {
 	
 	
 	//Lo siento estropea mi comfort
-if (Frames == 26){
+if (Frames == 26 && AnimaciON == false){
 	//Idiomas
 	//					IDIOMA !!!!
 	if (IDIOMA == 1){
