@@ -25,6 +25,7 @@ public class InstruccionesPuntualesPetalos : MonoBehaviour
     {
         if (Input.GetMouseButtonDown(0))
         {
+            StopCoroutine("NO");
             StartCoroutine("NO");
         }
     }

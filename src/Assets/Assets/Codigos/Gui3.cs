@@ -1545,7 +1545,8 @@ public class Gui3 : MonoBehaviour
         if (Frames == 9) { this.gameObject.GetComponent<Animation>().Play("ConvTomb2"); }
         if (Frames == 13) { escalera.Play(); this.gameObject.GetComponent<Animation>().Play("ConvTomb3"); }
         if (Frames == 17) { this.gameObject.GetComponent<Animation>().Play("ConvTomb4"); }
-        if (Frames == 20) { this.gameObject.GetComponent<Animation>().Play("ConvTomb5"); }
+        if (Frames == 20) { reflexiona.Play(); this.gameObject.GetComponent<Animation>().Play("ConvTomb5"); }
+        if (Frames == 40) { cajon.Play(); }
         if (Frames == 31) {  this.gameObject.GetComponent<Animation>().Play("ConvTomb6"); }
         if (Frames == 46) { this.gameObject.GetComponent<Animation>().Play("ConvTomb7"); }
         if (Frames == 48) { this.gameObject.GetComponent<Animation>().Play("ConvTomb8"); }
@@ -1605,6 +1606,27 @@ public class Gui3 : MonoBehaviour
                 VisibleDialogo3 DNovenoEJandler = DNovenoE.GetComponent<VisibleDialogo3>();
                 DNovenoEJandler.DialogoVisible(true);
                 PeroSiPasa = true;
+            }
+        }
+        if (Frames == 12)
+        {
+            if (IDIOMA == 1)
+            {
+                SituacionDialogo = true;
+                Nopases = true;
+                VisibleDialogo3 DDecimoJandler = DDecimo.GetComponent<VisibleDialogo3>();
+                DDecimoJandler.DialogoVisible(true);
+                PeroSiPasa = true;
+                DobleDialogo = true;
+            }
+            if (IDIOMA == 2)
+            {
+                SituacionDialogo = true;
+                Nopases = true;
+                VisibleDialogo3 DDecimoEJandler = DDecimoE.GetComponent<VisibleDialogo3>();
+                DDecimoEJandler.DialogoVisible(true);
+                PeroSiPasa = true;
+                DobleDialogo = true;
             }
         }
         if (Frames == 19)
