@@ -66,18 +66,18 @@ public class Gui4 : MonoBehaviour {
 		Resources.UnloadUnusedAssets ();
 
 		Anglish=GameObject.Find ("Language");
-		IdiomaticScript Anguish=Anglish.GetComponent<IdiomaticScript> ();
-		IDIOMA=Anguish.EngEsp;
+		IdiomaticScript IdiomaAnglish=Anglish.GetComponent<IdiomaticScript> ();
+		IDIOMA=IdiomaAnglish.EngEsp;
 
 		MENUSITO = GameObject.Find ("Activa Menu");
 		VisibleDialogo menuvisi=MENUSITO.GetComponent<VisibleDialogo> ();
 		
 		AUTOMAT=GameObject.Find("Musikero automat.");
-		MENUPERMANENTE cacaA=AUTOMAT.GetComponent<MENUPERMANENTE>();
-		cacaA.ComienzaMusica();
+		MENUPERMANENTE MUSIQUILLA=AUTOMAT.GetComponent<MENUPERMANENTE>();
+		MUSIQUILLA.ComienzaMusica();
 
 		GPermanent=GameObject.Find("Musikero automat.");
-		MENUPERMANENTE cacaAS=GPermanent.GetComponent<MENUPERMANENTE>();
+		MENUPERMANENTE MUSIQUILLA2=GPermanent.GetComponent<MENUPERMANENTE>();
 		
 		transform.position=new Vector3(2.36f,-0.74f,-12.62f);
 

@@ -69,19 +69,19 @@ public class GuiBosk1 : MonoBehaviour {
 		Resources.UnloadUnusedAssets();
 		
 		Anglish = GameObject.Find("Language");
-		IdiomaticScript Console = Anglish.GetComponent<IdiomaticScript>();
-		IDIOMA = Console.EngEsp;
+		IdiomaticScript IdiomaAnglish = Anglish.GetComponent<IdiomaticScript>();
+		IDIOMA = IdiomaAnglish.EngEsp;
 
 		
 		MENUSITO = GameObject.Find("Activa Menu");
-		VisibleDialogo doss = MENUSITO.GetComponent<VisibleDialogo>();
+		VisibleDialogo Menu = MENUSITO.GetComponent<VisibleDialogo>();
 
 
 		AUTOMAT = GameObject.Find("Musikero automat.");
-		MENUPERMANENTE disk = AUTOMAT.GetComponent<MENUPERMANENTE>();
+		MENUPERMANENTE AUTOMATA = AUTOMAT.GetComponent<MENUPERMANENTE>();
 
 
- 		disk.ComienzaMusica();
+ 		AUTOMATA.ComienzaMusica();
 
 		MUSIC.Play();
 		
@@ -90,11 +90,11 @@ public class GuiBosk1 : MonoBehaviour {
 		
 		this.transform.position = new Vector3( 2.36f, -0.74f , -12.62f);
 		
-		GameObject n = GameObject.Find("BotonNext");
+		GameObject Next = GameObject.Find("BotonNext");
 
 		AnteriorEscena = GameObject.Find("Baker");
-		Permanent_Backer shoplifting = AnteriorEscena.GetComponent<Permanent_Backer>();
-		shoplifting.ANIMALISEANDO();
+		Permanent_Backer Back = AnteriorEscena.GetComponent<Permanent_Backer>();
+		Back.ANIMALISEANDO();
 		
 
 		DPrimero = GameObject.Find("Dialogo1");
@@ -126,12 +126,12 @@ public class GuiBosk1 : MonoBehaviour {
 		Eliminate7.DialogoVisible(false);
 
 		NextVis = GameObject.Find("BotonNext");
-		Next_Bosk1 Vale = NextVis.GetComponent<Next_Bosk1>();
-		Vale.BotonVisible(true);
+		Next_Bosk1 VisNext = NextVis.GetComponent<Next_Bosk1>();
+		VisNext.BotonVisible(true);
 
 		BackVis = GameObject.Find("BotonBack");
-		Next_Bosk1 Vali = BackVis.GetComponent<Next_Bosk1>();
-		Vali.BotonVisible(true);
+		Next_Bosk1 VisBack = BackVis.GetComponent<Next_Bosk1>();
+		VisBack.BotonVisible(true);
 
 
 
@@ -171,8 +171,8 @@ public class GuiBosk1 : MonoBehaviour {
 		if(Frames == 1)
 		{
 			AnteriorEscena = GameObject.Find("Baker");
-			Permanent_Backer Stealme = AnteriorEscena.GetComponent<Permanent_Backer>();
-			Stealme.BackScene();
+			Permanent_Backer Back = AnteriorEscena.GetComponent<Permanent_Backer>();
+			Back.BackScene();
 
 		}
 
@@ -867,11 +867,11 @@ public class GuiBosk1 : MonoBehaviour {
 
 
 
-			Next_Bosk1 Vale = NextVis.GetComponent<Next_Bosk1>();
-			Vale.BotonVisible(false);
+			Next_Bosk1 VisNext = NextVis.GetComponent<Next_Bosk1>();
+			VisNext.BotonVisible(false);
 
-			Next_Bosk1 Vali = BackVis.GetComponent<Next_Bosk1>();
-			Vali.BotonVisible(false);
+			Next_Bosk1 VisBack = BackVis.GetComponent<Next_Bosk1>();
+			VisBack.BotonVisible(false);
 
 
 			VisibleDialogo Doss = MENUSITO.GetComponent<VisibleDialogo>();

@@ -98,11 +98,11 @@ public class Gui : MonoBehaviour {
 	
 	//Para comprobar el idioma
 	Anglish = GameObject.Find ("Language");
-	IdiomaticScript miScript_gen0 = Anglish.GetComponent<IdiomaticScript>();
-	IDIOMA = miScript_gen0.EngEsp;
+	IdiomaticScript miScriptIdioma = Anglish.GetComponent<IdiomaticScript>();
+	IDIOMA = miScriptIdioma.EngEsp;
 	
 	MENUSITO = GameObject.Find ("Activa Menu");
-	VisibleDialogo miScript_gen00 = MENUSITO.GetComponent<VisibleDialogo>();
+	VisibleDialogo miScriptMenu = MENUSITO.GetComponent<VisibleDialogo>();
 	
 		//Empieza la Animacion y la Musica - Ilusiones de Mierda
 		AUTOMAT = GameObject.Find ("Musikero automat.");
@@ -110,17 +110,17 @@ public class Gui : MonoBehaviour {
 		miScript.ComienzaMusica ();
 		
 		GPermanent = GameObject.Find ("Musikero automat.");
-		MENUPERMANENTE miScript_general = GPermanent.GetComponent<MENUPERMANENTE>();
+		MENUPERMANENTE miScriptPermanente = GPermanent.GetComponent<MENUPERMANENTE>();
 		
 		transform.position = new Vector3 (2.31f, -0.8f, -13.23f);
-		GameObject VitalScript_gen0 = GameObject.Find ("BotonNext");
+		GameObject NextBoton = GameObject.Find ("BotonNext");
 		
 		pan.Play ();
 		
 		//El que para y aniquila los padres de Gui!
 		AnteriorEscena = GameObject.Find ("Baker");
-		Permanent_Backer miScript_gen1 = AnteriorEscena.GetComponent<Permanent_Backer>();
-		miScript_gen1.ANIMALISEANDO ();
+		Permanent_Backer miScriptBacker = AnteriorEscena.GetComponent<Permanent_Backer>();
+		miScriptBacker.ANIMALISEANDO ();
 		
 		
 	//DIALOGOS CASTELLANOS
@@ -268,8 +268,8 @@ public class Gui : MonoBehaviour {
 	public void Previous_Frame() {
 		if (Frames == 1){
 			AnteriorEscena = GameObject.Find ("Baker");
-			Permanent_Backer miScript_gen1 = AnteriorEscena.GetComponent<Permanent_Backer>();
-			miScript_gen1.BackScene();
+			Permanent_Backer miScriptBacker = AnteriorEscena.GetComponent<Permanent_Backer>();
+			miScriptBacker.BackScene();
 		}
 		if (Frames >= 2){
 			VisibleDialogo MiScriptDEBackTode1 = DSeptimoE.GetComponent<VisibleDialogo>();
@@ -1037,11 +1037,11 @@ public class Gui : MonoBehaviour {
 		
 		DMUSIC = GameObject.Find ("MUSICA");
 		Destroy (DMUSIC);
-		MENUPERMANENTE miScript_genial = GPermanent.GetComponent<MENUPERMANENTE>();
-		miScript_genial.LaPrueba3 ();
+		MENUPERMANENTE miScriptPermanente = GPermanent.GetComponent<MENUPERMANENTE>();
+		miScriptPermanente.LaPrueba3 ();
 		//NUEVO
-		miScript_genial.LaPrueba4 ();
-		miScript_genial.ComienzaMusica (); 
+		miScriptPermanente.LaPrueba4 ();
+		miScriptPermanente.ComienzaMusica (); 
 		
 		yield return new WaitForSeconds(1.0f);
 		AnimaciON = false;
@@ -1053,10 +1053,10 @@ public class Gui : MonoBehaviour {
 		VisibleDialogo miScriptExtra = MENUSITO.GetComponent<VisibleDialogo>();
 		miScriptExtra.DialogoVisible (false);
 		yield return new WaitForSeconds(2.0f);
-		MENUPERMANENTE miScript_genial = GPermanent.GetComponent<MENUPERMANENTE>();
-		miScript_genial.LaPrueba3 ();
+		MENUPERMANENTE miScriptPermanente = GPermanent.GetComponent<MENUPERMANENTE>();
+		miScriptPermanente.LaPrueba3 ();
 		//NUEVO
-		miScript_genial.LaPrueba4 ();
+		miScriptPermanente.LaPrueba4 ();
 		Application.LoadLevel ("PreparandonosParaLaSalida");
 	}
 	

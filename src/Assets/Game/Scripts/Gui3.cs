@@ -120,14 +120,14 @@ public class Gui3 : MonoBehaviour
         AUTOMATJandler.ComienzaMusica();
 
         GPermanent = GameObject.Find("Musikero automat.");
-        MENUPERMANENTE GPANDLER = GPermanent.GetComponent<MENUPERMANENTE>();
+        MENUPERMANENTE GPermanentJandler = GPermanent.GetComponent<MENUPERMANENTE>();
 
         this.transform.position = new Vector3(2.36f, -0.74f, -12.62f);
 
         GameObject BotonNextVis = GameObject.Find("BotonNext");
         AnteriorEscena = GameObject.Find("Baker");
-        Permanent_Backer APCandler = AnteriorEscena.GetComponent<Permanent_Backer>();
-        APCandler.ANIMALISEANDO();
+        Permanent_Backer AnteriorEscenaJandler = AnteriorEscena.GetComponent<Permanent_Backer>();
+        AnteriorEscenaJandler.ANIMALISEANDO();
 
 
         DPrimero = GameObject.Find("Dialogo1");
@@ -363,8 +363,8 @@ public class Gui3 : MonoBehaviour
         if (Frames == 1)
         {
             AnteriorEscena = GameObject.Find("Baker");
-            Permanent_Backer APCandler = AnteriorEscena.GetComponent<Permanent_Backer>();
-            APCandler.BackScene();
+            Permanent_Backer AnteriorEscenaJandler = AnteriorEscena.GetComponent<Permanent_Backer>();
+            AnteriorEscenaJandler.BackScene();
         }
         if (Frames >= 2)
         {
@@ -513,10 +513,10 @@ public class Gui3 : MonoBehaviour
             if (Frames == 47) { clik.Play(); }
             if (Frames == 48)
             {
-                MENUPERMANENTE GPANDLER4 = GPermanent.GetComponent<MENUPERMANENTE>();
-                GPANDLER4.LaPrueba3();
-                GPANDLER4.LaPrueba4();
-                GPANDLER4.ComienzaMusica();
+                MENUPERMANENTE GPermanentJandler = GPermanent.GetComponent<MENUPERMANENTE>();
+                GPermanentJandler.LaPrueba3();
+                GPermanentJandler.LaPrueba4();
+                GPermanentJandler.ComienzaMusica();
                 Music.Stop();
                 this.gameObject.GetComponent<Animation>().Play("ConvTomb8");
                 Music.Play();
