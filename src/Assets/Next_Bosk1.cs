@@ -20,9 +20,9 @@ public class Next_Bosk1 : MonoBehaviour {
 
         if (DialogoEnON == false )
         {
-            GameObject GCloud = GameObject.Find("Camara");
-            GuiBosk1 MiGui1 = GCloud.GetComponent<GuiBosk1>();
-            MiGui1.Siguiente_Frame();
+            GameObject GCamara = GameObject.Find("Camara");
+            GuiBosk1 MiGui = GCamara.GetComponent<GuiBosk1>();
+            MiGui.Siguiente_Frame();
         }
 
         if (DialogoEnON == true)
@@ -35,9 +35,9 @@ public class Next_Bosk1 : MonoBehaviour {
 
     public void Patras(){
 
-        GameObject GCloud = GameObject.Find("Camara");
-        GuiBosk1 MiGui1 = GCloud.GetComponent<GuiBosk1>();
-        MiGui1.Previous_Frame();
+        GameObject GCamara = GameObject.Find("Camara");
+        GuiBosk1 MiGui = GCamara.GetComponent<GuiBosk1>();
+        MiGui.Previous_Frame();
 
     }
 
@@ -52,9 +52,9 @@ public class Next_Bosk1 : MonoBehaviour {
         Debug.Log("Bull");
 
 
-        GameObject GCloud = GameObject.Find("Camara");
-        GuiBosk1 MiGui1 = GCloud.GetComponent<GuiBosk1>();
-        MiGui1.VengaPasa();
+        GameObject GCamara = GameObject.Find("Camara");
+        GuiBosk1 MiGui = GCamara.GetComponent<GuiBosk1>();
+        MiGui.VengaPasa();
 
     }
 }

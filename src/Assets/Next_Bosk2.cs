@@ -20,9 +20,9 @@ public class Next_Bosk2 : MonoBehaviour {
 
         if (DialogoEnON == false )
         {
-            GameObject GCloud = GameObject.Find("Camara");
-            GuiBosk2 MiGui1 = GCloud.GetComponent<GuiBosk2>();
-            MiGui1.Siguiente_Frame();
+            GameObject GCamara = GameObject.Find("Camara");
+            GuiBosk2 MiGui = GCamara.GetComponent<GuiBosk2>();
+            MiGui.Siguiente_Frame();
         }
 
         if (DialogoEnON == true)
@@ -35,9 +35,9 @@ public class Next_Bosk2 : MonoBehaviour {
 
     public void Patras(){
 
-        GameObject GCloud = GameObject.Find("Camara");
-        GuiBosk2 MiGui1 = GCloud.GetComponent<GuiBosk2>();
-        MiGui1.Previous_Frame();
+        GameObject GCamara = GameObject.Find("Camara");
+        GuiBosk2 MiGui = GCamara.GetComponent<GuiBosk2>();
+        MiGui.Previous_Frame();
 
     }
 
@@ -52,9 +52,9 @@ public class Next_Bosk2 : MonoBehaviour {
         Debug.Log("Bull");
 
 
-        GameObject GCloud = GameObject.Find("Camara");
-        GuiBosk2 MiGui1 = GCloud.GetComponent<GuiBosk2>();
-        MiGui1.VengaPasa();
+        GameObject GCamara = GameObject.Find("Camara");
+        GuiBosk2 MiGui = GCamara.GetComponent<GuiBosk2>();
+        MiGui.VengaPasa();
 
     }
 }

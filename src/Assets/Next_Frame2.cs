@@ -20,9 +20,9 @@ public class Next_Frame2 : MonoBehaviour {
 
         if (DialogoEnON == false )
         {
-            GameObject GCloud = GameObject.Find("Camara");
-            Gui2 MiGui1 = GCloud.GetComponent<Gui2>();
-            MiGui1.Siguiente_Frame();
+            GameObject GCamara = GameObject.Find("Camara");
+            Gui2 MiGui = GCamara.GetComponent<Gui2>();
+            MiGui.Siguiente_Frame();
         }
 
         if (DialogoEnON == true)
@@ -35,9 +35,9 @@ public class Next_Frame2 : MonoBehaviour {
 
     public void Patras(){
 
-        GameObject GCloud = GameObject.Find("Camara");
-        Gui2 MiGui1 = GCloud.GetComponent<Gui2>();
-        MiGui1.Previous_Frame();
+        GameObject GCamara = GameObject.Find("Camara");
+        Gui2 MiGui = GCamara.GetComponent<Gui2>();
+        MiGui.Previous_Frame();
 
     }
 
@@ -52,9 +52,9 @@ public class Next_Frame2 : MonoBehaviour {
         Debug.Log("Bull");
 
 
-        GameObject GCloud = GameObject.Find("Camara");
-        Gui2 MiGui1 = GCloud.GetComponent<Gui2>();
-        MiGui1.VengaPasa();
+        GameObject GCamara = GameObject.Find("Camara");
+        Gui2 MiGui = GCamara.GetComponent<Gui2>();
+        MiGui.VengaPasa();
 
     }
 }

@@ -13,17 +13,17 @@ public class Next_FrameExtra : MonoBehaviour {
 
     public void Siguiente(){
 
-        GameObject GCloud = GameObject.Find("Camara");
-        GuiEXTRAS MiGui1 = GCloud.GetComponent<GuiEXTRAS>();
-        MiGui1.Siguiente_Frame();
+        GameObject GCamara = GameObject.Find("Camara");
+        GuiEXTRAS MiGui = GCamara.GetComponent<GuiEXTRAS>();
+        MiGui.Siguiente_Frame();
 
     }
 
     public void Patras(){
 
-        GameObject GCloud = GameObject.Find("Camara");
-        GuiEXTRAS MiGui1 = GCloud.GetComponent<GuiEXTRAS>();
-        MiGui1.Previous_Frame();
+        GameObject GCamara = GameObject.Find("Camara");
+        GuiEXTRAS MiGui = GCamara.GetComponent<GuiEXTRAS>();
+        MiGui.Previous_Frame();
 
     }
 
@@ -37,8 +37,8 @@ public class Next_FrameExtra : MonoBehaviour {
         Debug.Log("Bull");
 
 
-        GameObject GCloud = GameObject.Find("Camara");
-        GuiEXTRAS MiGui1 = GCloud.GetComponent<GuiEXTRAS>();
+        GameObject GCamara = GameObject.Find("Camara");
+        GuiEXTRAS MiGui = GCamara.GetComponent<GuiEXTRAS>();
 
     }
 }

@@ -2,23 +2,23 @@ using UnityEngine;
 
 public class ActivadorMenu : MonoBehaviour {
 
-	GameObject GBoton, GMenu, GMenu2;
+	GameObject GMenu, GBotonNext, GBotonBack;
 
 	void Start () {
-		GBoton = GameObject.Find("Menu");
-		VisibleDialogo Menucito =  GBoton.GetComponent<VisibleDialogo> ();
+		GMenu = GameObject.Find("Menu");
+		VisibleDialogo Menucito =  GMenu.GetComponent<VisibleDialogo> ();
 		Menucito.DialogoVisible (false);
-		GMenu = GameObject.Find("BotonNext");
-		GMenu2 = GameObject.Find("BotonBack");
+		GBotonNext = GameObject.Find("BotonNext");
+		GBotonBack = GameObject.Find("BotonBack");
 	}
 
 	public void Activa(){
 
-		VisibleDialogo Menucito =  GBoton.GetComponent<VisibleDialogo> ();
+		VisibleDialogo Menucito =  GMenu.GetComponent<VisibleDialogo> ();
 		Menucito.DialogoVisible (true);
-		VisibleDialogo NextBoton =  GMenu.GetComponent<VisibleDialogo> ();
+		VisibleDialogo NextBoton =  GBotonNext.GetComponent<VisibleDialogo> ();
 		NextBoton.DialogoVisible (false);
-		VisibleDialogo BackBoton =  GMenu2.GetComponent<VisibleDialogo> ();
+		VisibleDialogo BackBoton =  GBotonBack.GetComponent<VisibleDialogo> ();
 		BackBoton.DialogoVisible (false);
 		VisibleDialogo ActivaMenu =  gameObject.GetComponent<VisibleDialogo> ();
 		ActivaMenu.DialogoVisible (false);

@@ -2,26 +2,26 @@ using UnityEngine;
 
 public class SkipButton : MonoBehaviour {
 
-	GameObject CJOM, PHOM, FOM, Dolorcito;
+	GameObject CamaraAnimacion, CamaraInicio, CamaraArmarse, Dolorcito;
 
 	void Start () {
 		if (Application.loadedLevelName == "Animacion_Primera") {
-			CJOM = GameObject.Find ("Camara");
-			AnimacionixUno scriptito = CJOM.GetComponent<AnimacionixUno> ();
+			CamaraAnimacion = GameObject.Find ("Camara");
+			AnimacionixUno scriptito = CamaraAnimacion.GetComponent<AnimacionixUno> ();
 
 			Dolorcito = GameObject.Find("Pain");
 
 		}
 
 		if (Application.loadedLevelName == "Inicio") {
-			PHOM = GameObject.Find ("Camara");
-			Gui_PrimeraSec scriptito = PHOM.GetComponent<Gui_PrimeraSec> ();
+			CamaraInicio = GameObject.Find ("Camara");
+			Gui_PrimeraSec scriptito = CamaraInicio.GetComponent<Gui_PrimeraSec> ();
 
 		}
 
 		if (Application.loadedLevelName == "PreparandonosParaLaSalida") {
-			FOM = GameObject.Find ("Camera");
-			AnimArmarse scriptito = FOM.GetComponent<AnimArmarse> ();
+			CamaraArmarse = GameObject.Find ("Camera");
+			AnimArmarse scriptito = CamaraArmarse.GetComponent<AnimArmarse> ();
 
 		}
 	}
@@ -33,20 +33,20 @@ public class SkipButton : MonoBehaviour {
 	public void DALE(){
 
 		if (Application.loadedLevelName == "Animacion_Primera") {
-			AnimacionixUno scriptito = CJOM.GetComponent<AnimacionixUno> ();
+			AnimacionixUno scriptito = CamaraAnimacion.GetComponent<AnimacionixUno> ();
 			scriptito.DetenAnimacion ();
 			Destroy(Dolorcito);
 			Application.LoadLevel("Titulo");
 		}
 
 		if (Application.loadedLevelName == "Inicio") {
-			Gui_PrimeraSec scriptito = PHOM.GetComponent<Gui_PrimeraSec> ();
+			Gui_PrimeraSec scriptito = CamaraInicio.GetComponent<Gui_PrimeraSec> ();
 			scriptito.DetenAnimacion ();
 			Application.LoadLevel("1");
 		}
 
 		if (Application.loadedLevelName == "PreparandonosParaLaSalida") {
-			AnimArmarse scriptito = FOM.GetComponent<AnimArmarse> ();
+			AnimArmarse scriptito = CamaraArmarse.GetComponent<AnimArmarse> ();
 			scriptito.DetenAnimacion ();
 			Application.LoadLevel("2");
 		}

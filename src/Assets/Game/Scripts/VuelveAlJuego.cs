@@ -2,16 +2,16 @@ using UnityEngine;
 
 public class VuelveAlJuego : MonoBehaviour {
 
-	GameObject GActivador, GBoton, GMenu, GMenu2;
+	GameObject GActivador, GMenu, GBotonNext, GBotonBack;
 
 
 	void Start () {
-		GBoton = GameObject.Find("Menu");
-		VisibleDialogo Menucito =  GBoton.GetComponent<VisibleDialogo> ();
-		GMenu = GameObject.Find("BotonNext");
-		VisibleDialogo NextBoton =  GMenu.GetComponent<VisibleDialogo> ();
-		GMenu2 = GameObject.Find("BotonBack");
-		VisibleDialogo BackBoton =  GMenu2.GetComponent<VisibleDialogo> ();
+		GMenu = GameObject.Find("Menu");
+		VisibleDialogo Menucito =  GMenu.GetComponent<VisibleDialogo> ();
+		GBotonNext = GameObject.Find("BotonNext");
+		VisibleDialogo NextBoton =  GBotonNext.GetComponent<VisibleDialogo> ();
+		GBotonBack = GameObject.Find("BotonBack");
+		VisibleDialogo BackBoton =  GBotonBack.GetComponent<VisibleDialogo> ();
 		GActivador = GameObject.Find("Activa Menu");
 		ActivadorMenu ScriptAc = GActivador.GetComponent<ActivadorMenu>();
 		VisibleDialogo ActivaMenu =  GActivador.GetComponent<VisibleDialogo> ();
@@ -22,13 +22,13 @@ public class VuelveAlJuego : MonoBehaviour {
 
 	public void Vuelta(){
 
-		VisibleDialogo NextBoton =  GMenu.GetComponent<VisibleDialogo> ();
+		VisibleDialogo NextBoton =  GBotonNext.GetComponent<VisibleDialogo> ();
 		NextBoton.DialogoVisible (true);
-		VisibleDialogo BackBoton =  GMenu2.GetComponent<VisibleDialogo> ();
+		VisibleDialogo BackBoton =  GBotonBack.GetComponent<VisibleDialogo> ();
 		BackBoton.DialogoVisible (true);
 		VisibleDialogo ActivaMenu =  GActivador.GetComponent<VisibleDialogo> ();
 		ActivaMenu.DialogoVisible (true);
-		VisibleDialogo Menucito =  GBoton.GetComponent<VisibleDialogo> ();
+		VisibleDialogo Menucito =  GMenu.GetComponent<VisibleDialogo> ();
 		Menucito.DialogoVisible (false);
 
 	}
